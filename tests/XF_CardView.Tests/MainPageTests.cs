@@ -10,7 +10,7 @@ namespace XF_CardView.Tests
         public void MainPageDrawsEachCardOfItsViewModelThroughTheTemplate()
         {
             var page = new App().MainPage;
-            var cards = ((CardViewModelViewModel)page.BindingContext).Cards;
+            var cards = ((MainPageViewModel)page.BindingContext).Cards;
             cards.Add(new CardViewModel { Cabecalho = "Novo", Linhas = "Linha nova", Descricao = "Card novo", Imagem = "novo.png" });
 
             var drawn = page.ToString().Split("CardViewTemplate").Skip(1).ToList();

@@ -8,7 +8,7 @@ namespace XF_CardView
         {
             InitializeComponent();
 
-            BindingContext = new CardViewModelViewModel();
+            BindingContext = new MainPageViewModel();
         }
     }
 }

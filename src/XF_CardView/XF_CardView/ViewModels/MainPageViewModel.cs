@@ -2,11 +2,11 @@ using System.Collections.ObjectModel;
 using XF_CardView.Model;
 namespace XF_CardView.ViewModels
 {
-    public class CardViewModelViewModel
+    public class MainPageViewModel
     {
         public ObservableCollection<CardViewModel> Cards { get; set; }
 
-        public CardViewModelViewModel()
+        public MainPageViewModel()
         {
             Cards = new ObservableCollection<CardViewModel>
             {
