@@ -39,7 +39,7 @@ namespace Xamarin.Forms
             if (space.StartsWith("clr-namespace:"))
             {
                 // A tag of the app's own class: create it and draw its XAML.
-                var type = space.Substring(14).Split(';')[0] + "." + name;
+                var type = space.Substring("clr-namespace:".Length).Split(';')[0] + "." + name;
                 var created = (Element)Activator.CreateInstance(AppDomain.CurrentDomain.GetAssemblies()
                     .Select(assembly => assembly.GetType(type)).First(found => found != null));
                 children = created.xaml?.Elements() ?? children;
@@ -59,7 +59,7 @@ namespace Xamarin.Forms
         {
             if (!value.StartsWith("{Binding "))
                 return value;
-            var path = value.Substring(9).Split(',', '}')[0].Trim();
+            var path = value.Substring("{Binding ".Length).Split(',', '}')[0].Trim();
             return context?.GetType().GetProperty(path)?.GetValue(context);
         }
     }
